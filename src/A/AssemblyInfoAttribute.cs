@@ -1,0 +1,10 @@
+using System;
+using System.Reflection;
+
+[assembly: AssemblyVersion("1.0.0.0")]
+
+namespace A {
+    internal class AssemblyInfoAttribute : Attribute {
+        public AssemblyInfoAttribute(string str) {}
+    }
+}
