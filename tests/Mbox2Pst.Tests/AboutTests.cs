@@ -1,6 +1,5 @@
 using System.Drawing;
 using System.Windows.Forms;
-using Mbox2Pst;
 using Xunit;
 
 namespace Mbox2Pst.Tests
