@@ -3,7 +3,7 @@ using System.Reflection;
 
 [assembly: AssemblyVersion("1.0.0.0")]
 
-namespace A {
+namespace Mbox2Pst {
     internal class AssemblyInfoAttribute : Attribute {
         public AssemblyInfoAttribute(string str) {}
     }
